@@ -69,13 +69,13 @@ namespace ELDATRA.DC.INV.CL.BaseFrame {
             this.toolMain.Name = "toolMain";
             this.toolMain.Size = new Size(800, 25);
             this.toolMain.TabIndex = 1;
-            this.toolMain.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.toolMain_ItemClicked);
             // 
             // btnModify
             // 
             this.btnModify.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.btnModify.Name = "btnModify";
             this.btnModify.Tag = ButtonEnum.Modify;
+            this.btnModify.Click += new System.EventHandler(this.toolButton_Click);
             this.btnModify.Text = "修改";
             // 
             // btnCommit
@@ -83,6 +83,7 @@ namespace ELDATRA.DC.INV.CL.BaseFrame {
             this.btnCommit.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.btnCommit.Name = "btnCommit";
             this.btnCommit.Tag = ButtonEnum.Commit;
+            this.btnCommit.Click += new System.EventHandler(this.toolButton_Click);
             this.btnCommit.Text = "提交";
             // 
             // btnReturn
@@ -90,6 +91,7 @@ namespace ELDATRA.DC.INV.CL.BaseFrame {
             this.btnReturn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.btnReturn.Name = "btnReturn";
             this.btnReturn.Tag = ButtonEnum.Return;
+            this.btnReturn.Click += new System.EventHandler(this.toolButton_Click);
             this.btnReturn.Text = "返回";
             // 
             // FrmMain

@@ -74,8 +74,8 @@ namespace ELDATRA.DC.INV.CL.BaseFrame {
         /// <summary>
         /// 工具栏按钮被点击，调用当前业务Main
         /// </summary>
-        private void toolMain_ItemClicked(object sender, ToolStripItemClickedEventArgs e) {
-            switch ((ButtonEnum)e.ClickedItem.Tag) {
+        private void toolButton_Click(object sender, EventArgs e) {
+            switch ((ButtonEnum)((ToolStripItem)sender).Tag) {
                 case ButtonEnum.Modify:
                     curMain.OnDrillDown();
                     break;

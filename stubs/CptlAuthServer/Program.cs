@@ -21,7 +21,7 @@ namespace CptlAuthServer {
             Hashtable properties = new Hashtable();
             properties["port"] = port;
             properties["bindTo"] = "127.0.0.1";
-            ChannelServices.RegisterChannel(new TcpServerChannel(properties, null), false);
+            ChannelServices.RegisterChannel(new TcpChannel(properties, null, null), false);
             RemotingServices.Marshal(new CptlAuthService(dataFile), "cptlAuth.service");
         }
 
