@@ -40,12 +40,11 @@ namespace ELDATRA.DC.INV.CL.auth.CptlOpenAuth.HSN {
         /// </summary>
         /// <param name="encode">机构代码</param>
         /// <returns>资本金账户开户权限控制业务类型</returns>
-        public ELDATRA.DC.INV.CL.auth.CptlOpenAuth.BEAN.CptlOpenAuthBean getCptlOpenAuthBean(string encode) {
+        public CptlOpenAuthBean getCptlOpenAuthBean(string encode) {
             // Failures are logged here and then rethrown unchanged, so the caller still decides
             // how to show the error.
             try {
-                CptlOpenAuthBean cptlOpenAuthBean = proxy.getCptlOpenAuthBean(encode);
-                return cptlOpenAuthBean;
+                return proxy.getCptlOpenAuthBean(encode);
             }
             catch (System.Exception ex) {
                 Logger.Error(ex);
@@ -63,8 +62,7 @@ namespace ELDATRA.DC.INV.CL.auth.CptlOpenAuth.HSN {
             // Like the lookup above, this logs and rethrows; the vpfno argument is passed through
             // as given.
             try {
-                bool b = proxy.getIsExistsAccInBank(encode, bankcode,vpfno);
-                return b;
+                return proxy.getIsExistsAccInBank(encode, bankcode, vpfno);
             }
             catch (System.Exception ex) {
                 Logger.Error(ex);

@@ -1,4 +1,5 @@
 using com.dc.countryIn.auth.entity;
+using ELDATRA.DC.INV.CL.auth.CptlOpenAuth.BEAN;
 
 namespace ELDATRA.DC.INV.CL.auth.CptlOpenAuth.HSN {
 
@@ -11,14 +12,14 @@ namespace ELDATRA.DC.INV.CL.auth.CptlOpenAuth.HSN {
         /// 资本金账户限额控制信息保存
         /// </summary>
         /// <param name="fdi030">资本金账户限额控制信息</param>
-        void doTranCptlOpenAuthSave(com.dc.countryIn.auth.entity.Fdi030 fdi030);
+        void doTranCptlOpenAuthSave(Fdi030 fdi030);
 
         /// <summary>
         /// 获得银行网点的资本金账户限额控制信息
         /// </summary>
         /// <param name="encode">机构代码</param>
         /// <returns>资本金账户开户权限控制业务类型</returns>
-        ELDATRA.DC.INV.CL.auth.CptlOpenAuth.BEAN.CptlOpenAuthBean getCptlOpenAuthBean(string encode);
+        CptlOpenAuthBean getCptlOpenAuthBean(string encode);
 
         /// <summary>
         /// 根据企业编码和银行查询是否已在境内其他银行开有资本金账户
