@@ -89,11 +89,10 @@ namespace ELDATRA.DC.INV.CL.auth.CptlOpenAuth {
             try {
                 //获得银行网点的资本金账户限额控制信息
                 //如果有数据则直接获取 没有则新增 当前登陆用户
-                CptlOpenAuthBean ba = svr.getCptlOpenAuthBean(encode);
                 // The bean taken from BusinessData above is replaced here, so the service result
                 // wins; it is then pushed back to the main form so later screens see the same
                 // object.
-                cptlOpenAuthBean = ba;
+                cptlOpenAuthBean = svr.getCptlOpenAuthBean(encode);
                 ((CptlOpenAuthMain)this.businessMain).BusinessData = cptlOpenAuthBean;
 
                 //初始化上部控件数据
