@@ -12,7 +12,7 @@ namespace ELDATRA.DC.INV.CL.auth.CptlOpenAuth {
         public const string C_FRM_ID_CPTL_OPEN_AUTH_1 = "FrmCptlOpenAuth_1";
 
         /// <summary>
-        /// 资本金账户开户权限控制规模控制明细信息输入界面[FrmCptlOpenAuth_2]
+        /// 资本金账户开户权限控制规模控制明细信息输入界面[FrmCptlOpenDetail]
         /// </summary>
         public const string C_FRM_ID_CPTL_OPEN_AUTH_2 = "FrmCptlOpenDetail";
 
